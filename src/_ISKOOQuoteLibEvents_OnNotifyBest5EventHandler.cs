@@ -1,0 +1,11 @@
+namespace CydaTo {
+    using System.Runtime.InteropServices;
+    
+    
+/// <summary>
+/// Five bid price/quantity pairs then five ask pairs. The stock index is a short, so it cannot
+/// carry indexes above 32767.
+/// </summary>
+[ComVisible(false)]
+public delegate void _ISKOOQuoteLibEvents_OnNotifyBest5EventHandler([In] short sStockIdx, [In] int nBestBid1, [In] int nBestBidQty1, [In] int nBestBid2, [In] int nBestBidQty2, [In] int nBestBid3, [In] int nBestBidQty3, [In] int nBestBid4, [In] int nBestBidQty4, [In] int nBestBid5, [In] int nBestBidQty5, [In] int nBestAsk1, [In] int nBestAskQty1, [In] int nBestAsk2, [In] int nBestAskQty2, [In] int nBestAsk3, [In] int nBestAskQty3, [In] int nBestAsk4, [In] int nBestAskQty4, [In] int nBestAsk5, [In] int nBestAskQty5);
+}
