@@ -318,6 +318,73 @@ namespace CydaTo
             [In, Out] ref short psPageNo, 
             [In] short sMarketNo, 
             [In, MarshalAs(UnmanagedType.BStr)] string bstrStockNo);
+
+        public virtual extern event _ISKQuoteLibEvents_OnConnectionEventHandler OnConnection;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyHistoryTicksEventHandler OnNotifyHistoryTicks;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyKLineDataEventHandler OnNotifyKLineData;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyServerTimeEventHandler OnNotifyServerTime;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMarketTotEventHandler OnNotifyMarketTot;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMarketBuySellEventHandler OnNotifyMarketBuySell;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMarketHighLowEventHandler OnNotifyMarketHighLow;
+
+        public virtual extern event _ISKQuoteLibEvents_OnMarketClearEventHandler OnMarketClear;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMACDEventHandler OnNotifyMACD;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyBoolTunelEventHandler OnNotifyBoolTunel;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyFutureTradeInfoEventHandler OnNotifyFutureTradeInfo;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyStrikePricesEventHandler OnNotifyStrikePrices;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyStockListEventHandler OnNotifyStockList;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMarketHighLowNoWarrantEventHandler OnNotifyMarketHighLowNoWarrant;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyCommodityListWithTypeNoEventHandler OnNotifyCommodityListWithTypeNo;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyQuoteLONGEventHandler OnNotifyQuoteLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyHistoryTicksLONGEventHandler OnNotifyHistoryTicksLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyTicksLONGEventHandler OnNotifyTicksLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyBest5LONGEventHandler OnNotifyBest5LONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyMACDLONGEventHandler OnNotifyMACDLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyBoolTunelLONGEventHandler OnNotifyBoolTunelLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyFutureTradeInfoLONGEventHandler OnNotifyFutureTradeInfoLONG;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyOddLotSpreadDealEventHandler OnNotifyOddLotSpreadDeal;
+
+        public virtual extern event _ISKQuoteLibEvents_OnNotifyBest5EmergingEventHandler OnNotifyBest5Emerging;
+
+        public virtual extern event _ISKQuoteLibEvents_OnKLineCompleteEventHandler OnKLineComplete;
+    }
+
+    /// <summary>
+    /// Coclass interface of SKQuoteLibClass, under the IID of its default interface ISKQuoteLib, so
+    /// that new SKQuoteLib() creates SKQuoteLibClass.
+    /// </summary>
+    [ComImport]
+    [Guid("9AF518AE-363A-4555-81F2-37D39CD6B7D9")]
+    [CoClass(typeof(SKQuoteLibClass))]
+    public interface SKQuoteLib : ISKQuoteLib, _ISKQuoteLibEvents_Event
+    {
     }
     
     /// <summary>
@@ -350,6 +417,26 @@ namespace CydaTo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern int SKReplyLib_SolaceCloseByID([In, MarshalAs(UnmanagedType.BStr)] string bstrUserID);
+    }
+
+    /// <summary>
+    /// Coclass interface of SKReplyLibClass, under the IID of its default interface ISKReplyLib, so
+    /// that new SKReplyLib() creates SKReplyLibClass.
+    /// </summary>
+    [ComImport]
+    [Guid("2D58314B-6BE4-4566-AA39-4C6998E466BB")]
+    [CoClass(typeof(SKReplyLibClass))]
+    public interface SKReplyLib : ISKReplyLib, _ISKReplyLibEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The .NET event interface that SKReplyLibClass implements. The files hold no reply event
+    /// source and no reply event delegate, so it declares no events and names no event provider.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _ISKReplyLibEvents_Event
+    {
     }
     
     /// <summary>

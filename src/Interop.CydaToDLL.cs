@@ -225,5 +225,54 @@ namespace CydaTo {
         public virtual extern int SKOSQuoteLib_GetBest5NineDigitLONG(
             [System.Runtime.InteropServices.In()] int nStockIdx, 
             [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref SKBEST5_9 pSKBest5);
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnConnectEventHandler OnConnect;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksEventHandler OnNotifyHistoryTicks;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnOverseaProductsEventHandler OnOverseaProducts;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnKLineDataEventHandler OnKLineData;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyServerTimeEventHandler OnNotifyServerTime;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnOverseaProductsDetailEventHandler OnOverseaProductsDetail;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest10EventHandler OnNotifyBest10;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitEventHandler OnNotifyTicksNineDigit;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitEventHandler OnNotifyHistoryTicksNineDigit;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitEventHandler OnNotifyBest5NineDigit;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitEventHandler OnNotifyBest10NineDigit;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyQuoteLONGEventHandler OnNotifyQuoteLONG;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitLONGEventHandler OnNotifyTicksNineDigitLONG;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitLONGEventHandler OnNotifyHistoryTicksNineDigitLONG;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitLONGEventHandler OnNotifyBest5NineDigitLONG;
+
+        public virtual extern event _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitLONGEventHandler OnNotifyBest10NineDigitLONG;
+    }
+
+    /// <summary>
+    /// Coclass interface of SKOSQuoteLibClass, under the IID of its default interface
+    /// ISKOSQuoteLib, so that new SKOSQuoteLib() creates SKOSQuoteLibClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("1D404642-09F6-428E-BF0F-3235812BC202")]
+    [System.Runtime.InteropServices.CoClass(typeof(SKOSQuoteLibClass))]
+    public interface SKOSQuoteLib : ISKOSQuoteLib, _ISKOSQuoteLibEvents_Event
+    {
     }
 }

@@ -110,5 +110,123 @@ namespace CydaTo
 		[DispId(18)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern int SKOOQuoteLib_GetBest5LONG([In] int nStockIdx, [In][Out] ref SKBEST5 pSKBest5);
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnConnectEventHandler OnConnect;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnProductsEventHandler OnProducts;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyHistoryTicksEventHandler OnNotifyHistoryTicks;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyBest10EventHandler OnNotifyBest10;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyQuoteLONGEventHandler OnNotifyQuoteLONG;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyTicksLONGEventHandler OnNotifyTicksLONG;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyHistoryTicksLONGEventHandler OnNotifyHistoryTicksLONG;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyBest5LONGEventHandler OnNotifyBest5LONG;
+
+		public virtual extern event _ISKOOQuoteLibEvents_OnNotifyBest10LONGEventHandler OnNotifyBest10LONG;
+	}
+
+	/// <summary>
+	/// Default interface of SKOOQuoteLibClass, with its members, order and DispIds. The files hold no
+	/// IID for it, so it is declared dispatch-only under IDispatch's own IID: calls then bind late,
+	/// by the DispIds the class already carries, through the component's IDispatch.
+	/// </summary>
+	[ComImport]
+	[Guid("00020400-0000-0000-C000-000000000046")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ISKOOQuoteLib
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_EnterMonitor();
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_LeaveMonitor();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_RequestProducts();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_RequestStocks([In][Out] ref short pnPageNo, [In][MarshalAs(UnmanagedType.BStr)] string bstrStockNos);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetStockByIndex([In] short sStockIdx, [In][Out] ref SKFOREIGN pSKForeign);
+
+		[DispId(6)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetStockByNo([In][MarshalAs(UnmanagedType.BStr)] string bstrStockNo, [In][Out] ref SKFOREIGN pSKForeign);
+
+		[DispId(7)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_RequestTicks([In][Out] ref short pnPageNo, [MarshalAs(UnmanagedType.BStr)] string bstrStockNo);
+
+		[DispId(8)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetTick([In] short sStockIdx, [In] int nPtr, [In][Out] ref SKFOREIGNTICK pSKTick);
+
+		[DispId(9)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetBest5([In] short sStockIdx, [In][Out] ref SKBEST5 pSKBest5);
+
+		[DispId(10)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_SetQuoteServer([In] short sServer);
+
+		[DispId(11)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_IsConnected();
+
+		[DispId(12)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_RequestLiveTick([In][Out] ref short pnPageNo, [In][MarshalAs(UnmanagedType.BStr)] string bstrStockNo);
+
+		[DispId(13)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_RequestMarketDepth([In][Out] ref short pnPageNo, [In][MarshalAs(UnmanagedType.BStr)] string bstrStockNo);
+
+		[DispId(14)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_EnterMonitorLONG();
+
+		[DispId(15)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetStockByIndexLONG([In] int nStockIdx, [In][Out] ref SKFOREIGNLONG pSKForeignLONG);
+
+		[DispId(16)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetStockByNoLONG([In][MarshalAs(UnmanagedType.BStr)] string bstrStockNo, [In][Out] ref SKFOREIGNLONG pSKForeignLONG);
+
+		[DispId(17)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetTickLONG([In] int nStockIdx, [In] int nPtr, [In][Out] ref SKFOREIGNTICK pSKTick);
+
+		[DispId(18)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int SKOOQuoteLib_GetBest5LONG([In] int nStockIdx, [In][Out] ref SKBEST5 pSKBest5);
+	}
+
+	/// <summary>
+	/// Coclass interface of SKOOQuoteLibClass, under the IID of its default interface ISKOOQuoteLib, so
+	/// that new SKOOQuoteLib() creates SKOOQuoteLibClass.
+	/// </summary>
+	[ComImport]
+	[Guid("00020400-0000-0000-C000-000000000046")]
+	[CoClass(typeof(SKOOQuoteLibClass))]
+	public interface SKOOQuoteLib : ISKOOQuoteLib, _ISKOOQuoteLibEvents_Event
+	{
 	}
 }

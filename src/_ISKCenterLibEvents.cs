@@ -34,4 +34,17 @@ namespace CydaTo
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         void OnNotifySGXAPIOrderStatus([In] int nStatus, [In, MarshalAs(UnmanagedType.BStr)] string bstrOFAccount);
     }
+
+    /// <summary>
+    /// .NET events of _ISKCenterLibEvents, one per event method and in its order. The runtime
+    /// creates the provider named here for the component's object; each add or remove advises or
+    /// unadvises a sink through it.
+    /// </summary>
+    [ComEventInterface(typeof(_ISKCenterLibEvents), typeof(_ISKCenterLibEvents_EventProvider)), ComVisible(false)]
+    public interface _ISKCenterLibEvents_Event
+    {
+        event _ISKCenterLibEvents_OnTimerEventHandler OnTimer;
+        event _ISKCenterLibEvents_OnShowAgreementEventHandler OnShowAgreement;
+        event _ISKCenterLibEvents_OnNotifySGXAPIOrderStatusEventHandler OnNotifySGXAPIOrderStatus;
+    }
 }

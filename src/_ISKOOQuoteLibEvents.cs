@@ -73,4 +73,26 @@ namespace CydaTo
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(12)]
         void OnNotifyBest10LONG([In] int nStockIdx, [In] int nBestBid1, [In] int nBestBidQty1, [In] int nBestBid2, [In] int nBestBidQty2, [In] int nBestBid3, [In] int nBestBidQty3, [In] int nBestBid4, [In] int nBestBidQty4, [In] int nBestBid5, [In] int nBestBidQty5, [In] int nBestBid6, [In] int nBestBidQty6, [In] int nBestBid7, [In] int nBestBidQty7, [In] int nBestBid8, [In] int nBestBidQty8, [In] int nBestBid9, [In] int nBestBidQty9, [In] int nBestBid10, [In] int nBestBidQty10, [In] int nBestAsk1, [In] int nBestAskQty1, [In] int nBestAsk2, [In] int nBestAskQty2, [In] int nBestAsk3, [In] int nBestAskQty3, [In] int nBestAsk4, [In] int nBestAskQty4, [In] int nBestAsk5, [In] int nBestAskQty5, [In] int nBestAsk6, [In] int nBestAskQty6, [In] int nBestAsk7, [In] int nBestAskQty7, [In] int nBestAsk8, [In] int nBestAskQty8, [In] int nBestAsk9, [In] int nBestAskQty9, [In] int nBestAsk10, [In] int nBestAskQty10);
     }
+
+    /// <summary>
+    /// .NET events of _ISKOOQuoteLibEvents, one per event method and in its order. The runtime
+    /// creates the provider named here for the component's object; each add or remove advises or
+    /// unadvises a sink through it.
+    /// </summary>
+    [ComEventInterface(typeof(_ISKOOQuoteLibEvents), typeof(_ISKOOQuoteLibEvents_EventProvider)), ComVisible(false)]
+    public interface _ISKOOQuoteLibEvents_Event
+    {
+        event _ISKOOQuoteLibEvents_OnConnectEventHandler OnConnect;
+        event _ISKOOQuoteLibEvents_OnProductsEventHandler OnProducts;
+        event _ISKOOQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+        event _ISKOOQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+        event _ISKOOQuoteLibEvents_OnNotifyHistoryTicksEventHandler OnNotifyHistoryTicks;
+        event _ISKOOQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+        event _ISKOOQuoteLibEvents_OnNotifyBest10EventHandler OnNotifyBest10;
+        event _ISKOOQuoteLibEvents_OnNotifyQuoteLONGEventHandler OnNotifyQuoteLONG;
+        event _ISKOOQuoteLibEvents_OnNotifyTicksLONGEventHandler OnNotifyTicksLONG;
+        event _ISKOOQuoteLibEvents_OnNotifyHistoryTicksLONGEventHandler OnNotifyHistoryTicksLONG;
+        event _ISKOOQuoteLibEvents_OnNotifyBest5LONGEventHandler OnNotifyBest5LONG;
+        event _ISKOOQuoteLibEvents_OnNotifyBest10LONGEventHandler OnNotifyBest10LONG;
+    }
 }

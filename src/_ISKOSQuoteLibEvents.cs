@@ -139,4 +139,81 @@ namespace CydaTo {
 /// </summary>
 [ComVisible(false)]
 public delegate void _ISKOSQuoteLibEvents_OnConnectEventHandler([In] int nCode, [In] int nSocketCode);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyTicksEventHandler([In] short sStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] int nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyHistoryTicksEventHandler([In] short sStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] int nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyBest5EventHandler([In] short sStockIdx, [In] int nBestBid1, [In] int nBestBidQty1, [In] int nBestBid2, [In] int nBestBidQty2, [In] int nBestBid3, [In] int nBestBidQty3, [In] int nBestBid4, [In] int nBestBidQty4, [In] int nBestBid5, [In] int nBestBidQty5, [In] int nBestAsk1, [In] int nBestAskQty1, [In] int nBestAsk2, [In] int nBestAskQty2, [In] int nBestAsk3, [In] int nBestAskQty3, [In] int nBestAsk4, [In] int nBestAskQty4, [In] int nBestAsk5, [In] int nBestAskQty5);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnOverseaProductsEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyServerTimeEventHandler([In] short sHour, [In] short sMinute, [In] short sSecond);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyQuoteEventHandler([In] short sStockIdx);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnOverseaProductsDetailEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitEventHandler([In] short sStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] long nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitEventHandler([In] short sStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] long nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitEventHandler([In] short sStockIdx, [In] long nBestBid1, [In] int nBestBidQty1, [In] long nBestBid2, [In] int nBestBidQty2, [In] long nBestBid3, [In] int nBestBidQty3, [In] long nBestBid4, [In] int nBestBidQty4, [In] long nBestBid5, [In] int nBestBidQty5, [In] long nBestAsk1, [In] int nBestAskQty1, [In] long nBestAsk2, [In] int nBestAskQty2, [In] long nBestAsk3, [In] int nBestAskQty3, [In] long nBestAsk4, [In] int nBestAskQty4, [In] long nBestAsk5, [In] int nBestAskQty5);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitEventHandler([In] short sStockIdx, [In] long nBestBid1, [In] int nBestBidQty1, [In] long nBestBid2, [In] int nBestBidQty2, [In] long nBestBid3, [In] int nBestBidQty3, [In] long nBestBid4, [In] int nBestBidQty4, [In] long nBestBid5, [In] int nBestBidQty5, [In] long nBestBid6, [In] int nBestBidQty6, [In] long nBestBid7, [In] int nBestBidQty7, [In] long nBestBid8, [In] int nBestBidQty8, [In] long nBestBid9, [In] int nBestBidQty9, [In] long nBestBid10, [In] int nBestBidQty10, [In] long nBestAsk1, [In] int nBestAskQty1, [In] long nBestAsk2, [In] int nBestAskQty2, [In] long nBestAsk3, [In] int nBestAskQty3, [In] long nBestAsk4, [In] int nBestAskQty4, [In] long nBestAsk5, [In] int nBestAskQty5, [In] long nBestAsk6, [In] int nBestAskQty6, [In] long nBestAsk7, [In] int nBestAskQty7, [In] long nBestAsk8, [In] int nBestAskQty8, [In] long nBestAsk9, [In] int nBestAskQty9, [In] long nBestAsk10, [In] int nBestAskQty10);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyQuoteLONGEventHandler([In] int nStockIdx);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitLONGEventHandler([In] int nStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] long nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitLONGEventHandler([In] int nStockIdx, [In] int nPtr, [In] int nDate, [In] int nTime, [In] long nClose, [In] int nQty);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitLONGEventHandler([In] int nStockIdx, [In] long nBestBid1, [In] int nBestBidQty1, [In] long nBestBid2, [In] int nBestBidQty2, [In] long nBestBid3, [In] int nBestBidQty3, [In] long nBestBid4, [In] int nBestBidQty4, [In] long nBestBid5, [In] int nBestBidQty5, [In] long nBestAsk1, [In] int nBestAskQty1, [In] long nBestAsk2, [In] int nBestAskQty2, [In] long nBestAsk3, [In] int nBestAskQty3, [In] long nBestAsk4, [In] int nBestAskQty4, [In] long nBestAsk5, [In] int nBestAskQty5);
+
+[ComVisible(false)]
+public delegate void _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitLONGEventHandler([In] int nStockIdx, [In] long nBestBid1, [In] int nBestBidQty1, [In] long nBestBid2, [In] int nBestBidQty2, [In] long nBestBid3, [In] int nBestBidQty3, [In] long nBestBid4, [In] int nBestBidQty4, [In] long nBestBid5, [In] int nBestBidQty5, [In] long nBestBid6, [In] int nBestBidQty6, [In] long nBestBid7, [In] int nBestBidQty7, [In] long nBestBid8, [In] int nBestBidQty8, [In] long nBestBid9, [In] int nBestBidQty9, [In] long nBestBid10, [In] int nBestBidQty10, [In] long nBestAsk1, [In] int nBestAskQty1, [In] long nBestAsk2, [In] int nBestAskQty2, [In] long nBestAsk3, [In] int nBestAskQty3, [In] long nBestAsk4, [In] int nBestAskQty4, [In] long nBestAsk5, [In] int nBestAskQty5, [In] long nBestAsk6, [In] int nBestAskQty6, [In] long nBestAsk7, [In] int nBestAskQty7, [In] long nBestAsk8, [In] int nBestAskQty8, [In] long nBestAsk9, [In] int nBestAskQty9, [In] long nBestAsk10, [In] int nBestAskQty10);
+
+/// <summary>
+/// .NET events of _ISKOSQuoteLibEvents, one per event method and in its order. The runtime
+/// creates the provider named here for the component's object; each add or remove advises or
+/// unadvises a sink through it.
+/// </summary>
+[ComEventInterface(typeof(_ISKOSQuoteLibEvents), typeof(_ISKOSQuoteLibEvents_EventProvider))]
+[ComVisible(false)]
+public interface _ISKOSQuoteLibEvents_Event {
+    event _ISKOSQuoteLibEvents_OnConnectEventHandler OnConnect;
+    event _ISKOSQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+    event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksEventHandler OnNotifyHistoryTicks;
+    event _ISKOSQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+    event _ISKOSQuoteLibEvents_OnOverseaProductsEventHandler OnOverseaProducts;
+    event _ISKOSQuoteLibEvents_OnKLineDataEventHandler OnKLineData;
+    event _ISKOSQuoteLibEvents_OnNotifyServerTimeEventHandler OnNotifyServerTime;
+    event _ISKOSQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+    event _ISKOSQuoteLibEvents_OnOverseaProductsDetailEventHandler OnOverseaProductsDetail;
+    event _ISKOSQuoteLibEvents_OnNotifyBest10EventHandler OnNotifyBest10;
+    event _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitEventHandler OnNotifyTicksNineDigit;
+    event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitEventHandler OnNotifyHistoryTicksNineDigit;
+    event _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitEventHandler OnNotifyBest5NineDigit;
+    event _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitEventHandler OnNotifyBest10NineDigit;
+    event _ISKOSQuoteLibEvents_OnNotifyQuoteLONGEventHandler OnNotifyQuoteLONG;
+    event _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitLONGEventHandler OnNotifyTicksNineDigitLONG;
+    event _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitLONGEventHandler OnNotifyHistoryTicksNineDigitLONG;
+    event _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitLONGEventHandler OnNotifyBest5NineDigitLONG;
+    event _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitLONGEventHandler OnNotifyBest10NineDigitLONG;
+}
 }
