@@ -10,7 +10,7 @@ namespace CydaTo
     /// Every added handler gets its own sink and its own Advise cookie. All event kinds share one
     /// connection point and one sink list.
     /// </summary>
-    internal sealed class _ISKOOQuoteLibEvents_EventProvider : _ISKOOQuoteLibEvents_Event, IDisposable
+    internal sealed partial class _ISKOOQuoteLibEvents_EventProvider : _ISKOOQuoteLibEvents_Event, IDisposable
     {
         #region Private Members
 

@@ -1227,7 +1227,7 @@ namespace CydaTo
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Keeps the runtime from calling the finalizer again after the explicit call above.
 			GC.SuppressFinalize(this);
 		}

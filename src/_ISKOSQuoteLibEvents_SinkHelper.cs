@@ -1,0 +1,226 @@
+namespace CydaTo
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Sink for the events of _ISKOSQuoteLibEvents, in the style of _ISKQuoteLibEvents_SinkHelper.
+    /// ClassInterfaceType.None exposes no class interface to COM, so the component reaches this
+    /// object only through its event interface; FHidden keeps the type out of type-library
+    /// browsers.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _ISKOSQuoteLibEvents_SinkHelper : _ISKOSQuoteLibEvents
+    {
+        /// <summary>
+        /// One public field per event, set by the provider on the sink it advises for that
+        /// handler. A null field means that event is dropped.
+        /// </summary>
+        public _ISKOSQuoteLibEvents_OnConnectEventHandler m_OnConnectDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyTicksEventHandler m_OnNotifyTicksDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyHistoryTicksEventHandler m_OnNotifyHistoryTicksDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest5EventHandler m_OnNotifyBest5Delegate = null;
+        public _ISKOSQuoteLibEvents_OnOverseaProductsEventHandler m_OnOverseaProductsDelegate = null;
+        public _ISKOSQuoteLibEvents_OnKLineDataEventHandler m_OnKLineDataDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyServerTimeEventHandler m_OnNotifyServerTimeDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyQuoteEventHandler m_OnNotifyQuoteDelegate = null;
+        public _ISKOSQuoteLibEvents_OnOverseaProductsDetailEventHandler m_OnOverseaProductsDetailDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest10EventHandler m_OnNotifyBest10Delegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitEventHandler m_OnNotifyTicksNineDigitDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitEventHandler m_OnNotifyHistoryTicksNineDigitDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitEventHandler m_OnNotifyBest5NineDigitDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitEventHandler m_OnNotifyBest10NineDigitDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyQuoteLONGEventHandler m_OnNotifyQuoteLONGDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyTicksNineDigitLONGEventHandler m_OnNotifyTicksNineDigitLONGDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyHistoryTicksNineDigitLONGEventHandler m_OnNotifyHistoryTicksNineDigitLONGDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest5NineDigitLONGEventHandler m_OnNotifyBest5NineDigitLONGDelegate = null;
+        public _ISKOSQuoteLibEvents_OnNotifyBest10NineDigitLONGEventHandler m_OnNotifyBest10NineDigitLONGDelegate = null;
+        /// <summary>
+        /// The cookie that Advise returned for this sink; the provider passes it to Unadvise.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Each method calls its delegate, when set, with the arguments unchanged and in the same
+        /// order; otherwise it returns without doing anything.
+        /// </summary>
+        public void OnConnect(int nCode, int nSocketCode)
+        {
+            if (this.m_OnConnectDelegate != null)
+            {
+                this.m_OnConnectDelegate(nCode, nSocketCode);
+            }
+        }
+
+        public void OnNotifyTicks(short sStockIdx, int nPtr, int nDate, int nTime, int nClose, int nQty)
+        {
+            if (this.m_OnNotifyTicksDelegate != null)
+            {
+                this.m_OnNotifyTicksDelegate(sStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyHistoryTicks(short sStockIdx, int nPtr, int nDate, int nTime, int nClose, int nQty)
+        {
+            if (this.m_OnNotifyHistoryTicksDelegate != null)
+            {
+                this.m_OnNotifyHistoryTicksDelegate(sStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyBest5(short sStockIdx, int nBestBid1, int nBestBidQty1, int nBestBid2, int nBestBidQty2, int nBestBid3, int nBestBidQty3, int nBestBid4, int nBestBidQty4, int nBestBid5, int nBestBidQty5, int nBestAsk1, int nBestAskQty1, int nBestAsk2, int nBestAskQty2, int nBestAsk3, int nBestAskQty3, int nBestAsk4, int nBestAskQty4, int nBestAsk5, int nBestAskQty5)
+        {
+            if (this.m_OnNotifyBest5Delegate != null)
+            {
+                this.m_OnNotifyBest5Delegate(sStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5);
+            }
+        }
+
+        public void OnOverseaProducts(string bstrValue)
+        {
+            if (this.m_OnOverseaProductsDelegate != null)
+            {
+                this.m_OnOverseaProductsDelegate(bstrValue);
+            }
+        }
+
+        public void OnKLineData(string bstrStockNo, string bstrData)
+        {
+            if (this.m_OnKLineDataDelegate != null)
+            {
+                this.m_OnKLineDataDelegate(bstrStockNo, bstrData);
+            }
+        }
+
+        public void OnNotifyServerTime(short sHour, short sMinute, short sSecond)
+        {
+            if (this.m_OnNotifyServerTimeDelegate != null)
+            {
+                this.m_OnNotifyServerTimeDelegate(sHour, sMinute, sSecond);
+            }
+        }
+
+        public void OnNotifyQuote(short sStockIdx)
+        {
+            if (this.m_OnNotifyQuoteDelegate != null)
+            {
+                this.m_OnNotifyQuoteDelegate(sStockIdx);
+            }
+        }
+
+        public void OnOverseaProductsDetail(string bstrValue)
+        {
+            if (this.m_OnOverseaProductsDetailDelegate != null)
+            {
+                this.m_OnOverseaProductsDetailDelegate(bstrValue);
+            }
+        }
+
+        public void OnNotifyBest10(short sStockIdx, int nBestBid1, int nBestBidQty1, int nBestBid2, int nBestBidQty2, int nBestBid3, int nBestBidQty3, int nBestBid4, int nBestBidQty4, int nBestBid5, int nBestBidQty5, int nBestBid6, int nBestBidQty6, int nBestBid7, int nBestBidQty7, int nBestBid8, int nBestBidQty8, int nBestBid9, int nBestBidQty9, int nBestBid10, int nBestBidQty10, int nBestAsk1, int nBestAskQty1, int nBestAsk2, int nBestAskQty2, int nBestAsk3, int nBestAskQty3, int nBestAsk4, int nBestAskQty4, int nBestAsk5, int nBestAskQty5, int nBestAsk6, int nBestAskQty6, int nBestAsk7, int nBestAskQty7, int nBestAsk8, int nBestAskQty8, int nBestAsk9, int nBestAskQty9, int nBestAsk10, int nBestAskQty10)
+        {
+            if (this.m_OnNotifyBest10Delegate != null)
+            {
+                this.m_OnNotifyBest10Delegate(sStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestBid6, nBestBidQty6, nBestBid7, nBestBidQty7, nBestBid8, nBestBidQty8, nBestBid9, nBestBidQty9, nBestBid10, nBestBidQty10, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5, nBestAsk6, nBestAskQty6, nBestAsk7, nBestAskQty7, nBestAsk8, nBestAskQty8, nBestAsk9, nBestAskQty9, nBestAsk10, nBestAskQty10);
+            }
+        }
+
+        public void OnNotifyTicksNineDigit(short sStockIdx, int nPtr, int nDate, int nTime, long nClose, int nQty)
+        {
+            if (this.m_OnNotifyTicksNineDigitDelegate != null)
+            {
+                this.m_OnNotifyTicksNineDigitDelegate(sStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyHistoryTicksNineDigit(short sStockIdx, int nPtr, int nDate, int nTime, long nClose, int nQty)
+        {
+            if (this.m_OnNotifyHistoryTicksNineDigitDelegate != null)
+            {
+                this.m_OnNotifyHistoryTicksNineDigitDelegate(sStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyBest5NineDigit(short sStockIdx, long nBestBid1, int nBestBidQty1, long nBestBid2, int nBestBidQty2, long nBestBid3, int nBestBidQty3, long nBestBid4, int nBestBidQty4, long nBestBid5, int nBestBidQty5, long nBestAsk1, int nBestAskQty1, long nBestAsk2, int nBestAskQty2, long nBestAsk3, int nBestAskQty3, long nBestAsk4, int nBestAskQty4, long nBestAsk5, int nBestAskQty5)
+        {
+            if (this.m_OnNotifyBest5NineDigitDelegate != null)
+            {
+                this.m_OnNotifyBest5NineDigitDelegate(sStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5);
+            }
+        }
+
+        public void OnNotifyBest10NineDigit(short sStockIdx, long nBestBid1, int nBestBidQty1, long nBestBid2, int nBestBidQty2, long nBestBid3, int nBestBidQty3, long nBestBid4, int nBestBidQty4, long nBestBid5, int nBestBidQty5, long nBestBid6, int nBestBidQty6, long nBestBid7, int nBestBidQty7, long nBestBid8, int nBestBidQty8, long nBestBid9, int nBestBidQty9, long nBestBid10, int nBestBidQty10, long nBestAsk1, int nBestAskQty1, long nBestAsk2, int nBestAskQty2, long nBestAsk3, int nBestAskQty3, long nBestAsk4, int nBestAskQty4, long nBestAsk5, int nBestAskQty5, long nBestAsk6, int nBestAskQty6, long nBestAsk7, int nBestAskQty7, long nBestAsk8, int nBestAskQty8, long nBestAsk9, int nBestAskQty9, long nBestAsk10, int nBestAskQty10)
+        {
+            if (this.m_OnNotifyBest10NineDigitDelegate != null)
+            {
+                this.m_OnNotifyBest10NineDigitDelegate(sStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestBid6, nBestBidQty6, nBestBid7, nBestBidQty7, nBestBid8, nBestBidQty8, nBestBid9, nBestBidQty9, nBestBid10, nBestBidQty10, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5, nBestAsk6, nBestAskQty6, nBestAsk7, nBestAskQty7, nBestAsk8, nBestAskQty8, nBestAsk9, nBestAskQty9, nBestAsk10, nBestAskQty10);
+            }
+        }
+
+        public void OnNotifyQuoteLONG(int nStockIdx)
+        {
+            if (this.m_OnNotifyQuoteLONGDelegate != null)
+            {
+                this.m_OnNotifyQuoteLONGDelegate(nStockIdx);
+            }
+        }
+
+        public void OnNotifyTicksNineDigitLONG(int nStockIdx, int nPtr, int nDate, int nTime, long nClose, int nQty)
+        {
+            if (this.m_OnNotifyTicksNineDigitLONGDelegate != null)
+            {
+                this.m_OnNotifyTicksNineDigitLONGDelegate(nStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyHistoryTicksNineDigitLONG(int nStockIdx, int nPtr, int nDate, int nTime, long nClose, int nQty)
+        {
+            if (this.m_OnNotifyHistoryTicksNineDigitLONGDelegate != null)
+            {
+                this.m_OnNotifyHistoryTicksNineDigitLONGDelegate(nStockIdx, nPtr, nDate, nTime, nClose, nQty);
+            }
+        }
+
+        public void OnNotifyBest5NineDigitLONG(int nStockIdx, long nBestBid1, int nBestBidQty1, long nBestBid2, int nBestBidQty2, long nBestBid3, int nBestBidQty3, long nBestBid4, int nBestBidQty4, long nBestBid5, int nBestBidQty5, long nBestAsk1, int nBestAskQty1, long nBestAsk2, int nBestAskQty2, long nBestAsk3, int nBestAskQty3, long nBestAsk4, int nBestAskQty4, long nBestAsk5, int nBestAskQty5)
+        {
+            if (this.m_OnNotifyBest5NineDigitLONGDelegate != null)
+            {
+                this.m_OnNotifyBest5NineDigitLONGDelegate(nStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5);
+            }
+        }
+
+        public void OnNotifyBest10NineDigitLONG(int nStockIdx, long nBestBid1, int nBestBidQty1, long nBestBid2, int nBestBidQty2, long nBestBid3, int nBestBidQty3, long nBestBid4, int nBestBidQty4, long nBestBid5, int nBestBidQty5, long nBestBid6, int nBestBidQty6, long nBestBid7, int nBestBidQty7, long nBestBid8, int nBestBidQty8, long nBestBid9, int nBestBidQty9, long nBestBid10, int nBestBidQty10, long nBestAsk1, int nBestAskQty1, long nBestAsk2, int nBestAskQty2, long nBestAsk3, int nBestAskQty3, long nBestAsk4, int nBestAskQty4, long nBestAsk5, int nBestAskQty5, long nBestAsk6, int nBestAskQty6, long nBestAsk7, int nBestAskQty7, long nBestAsk8, int nBestAskQty8, long nBestAsk9, int nBestAskQty9, long nBestAsk10, int nBestAskQty10)
+        {
+            if (this.m_OnNotifyBest10NineDigitLONGDelegate != null)
+            {
+                this.m_OnNotifyBest10NineDigitLONGDelegate(nStockIdx, nBestBid1, nBestBidQty1, nBestBid2, nBestBidQty2, nBestBid3, nBestBidQty3, nBestBid4, nBestBidQty4, nBestBid5, nBestBidQty5, nBestBid6, nBestBidQty6, nBestBid7, nBestBidQty7, nBestBid8, nBestBidQty8, nBestBid9, nBestBidQty9, nBestBid10, nBestBidQty10, nBestAsk1, nBestAskQty1, nBestAsk2, nBestAskQty2, nBestAsk3, nBestAskQty3, nBestAsk4, nBestAskQty4, nBestAsk5, nBestAskQty5, nBestAsk6, nBestAskQty6, nBestAsk7, nBestAskQty7, nBestAsk8, nBestAskQty8, nBestAsk9, nBestAskQty9, nBestAsk10, nBestAskQty10);
+            }
+        }
+
+        /// <summary>
+        /// Internal, so only code in this assembly can create a sink. Every delegate starts as
+        /// null and the cookie as 0.
+        /// </summary>
+        internal _ISKOSQuoteLibEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnConnectDelegate = null;
+            this.m_OnNotifyTicksDelegate = null;
+            this.m_OnNotifyHistoryTicksDelegate = null;
+            this.m_OnNotifyBest5Delegate = null;
+            this.m_OnOverseaProductsDelegate = null;
+            this.m_OnKLineDataDelegate = null;
+            this.m_OnNotifyServerTimeDelegate = null;
+            this.m_OnNotifyQuoteDelegate = null;
+            this.m_OnOverseaProductsDetailDelegate = null;
+            this.m_OnNotifyBest10Delegate = null;
+            this.m_OnNotifyTicksNineDigitDelegate = null;
+            this.m_OnNotifyHistoryTicksNineDigitDelegate = null;
+            this.m_OnNotifyBest5NineDigitDelegate = null;
+            this.m_OnNotifyBest10NineDigitDelegate = null;
+            this.m_OnNotifyQuoteLONGDelegate = null;
+            this.m_OnNotifyTicksNineDigitLONGDelegate = null;
+            this.m_OnNotifyHistoryTicksNineDigitLONGDelegate = null;
+            this.m_OnNotifyBest5NineDigitLONGDelegate = null;
+            this.m_OnNotifyBest10NineDigitLONGDelegate = null;
+        }
+    }
+}
