@@ -227,11 +227,44 @@ namespace CydaTo
         #endregion
 
         /// <summary>
-        /// Only suppresses finalization, as in _ISKOOQuoteLibEvents_EventProvider.
+        /// Runs the finalizer's cleanup now, then suppresses finalization so that it does not run
+        /// a second time when the provider is collected.
         /// </summary>
         public void Dispose()
         {
+            typeof(Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called:
+        /// Unadvises every sink still held, releases the connection point and clears both fields,
+        /// so no handler is called afterwards. No exception leaves the finalizer.
+        /// </summary>
+        ~_ISKCenterLibEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_ISKCenterLibEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }

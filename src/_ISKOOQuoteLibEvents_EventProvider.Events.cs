@@ -80,5 +80,36 @@ namespace CydaTo
             add { add_OnNotifyBest10LONG(value); }
             remove { remove_OnNotifyBest10LONG(value); }
         }
+
+        /// <summary>
+        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called:
+        /// Unadvises every sink still held, releases the connection point and clears both fields,
+        /// so no handler is called afterwards. No exception leaves the finalizer.
+        /// </summary>
+        ~_ISKOOQuoteLibEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_ISKOOQuoteLibEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }

@@ -719,11 +719,12 @@ namespace CydaTo
         #endregion
 
         /// <summary>
-        /// Only suppresses finalization. It does not Unadvise sinks or release the connection
-        /// point, so handlers stay attached until they are removed through the remove methods.
+        /// Runs the finalizer's cleanup now, then suppresses finalization so that it does not run
+        /// a second time when the provider is collected.
         /// </summary>
         public void Dispose()
         {
+            typeof(Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

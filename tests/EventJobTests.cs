@@ -23,9 +23,9 @@ namespace CydaTo.Tests
         public void CenterEventsReachTheirHandlers() => EveryEventReachesItsOwnHandler(typeof(_ISKCenterLibEvents_Event), 3);
 
         [Fact]
-        public void DisposeUnadvisesEverySinkOfTheQuoteOrderAndOSProviders()
+        public void DisposeUnadvisesEverySinkOfEveryProvider()
         {
-            foreach (Type eventInterface in new[] { typeof(_ISKQuoteLibEvents_Event), typeof(_ISKOrderLibEvents_Event), typeof(_ISKOSQuoteLibEvents_Event) })
+            foreach (Type eventInterface in new[] { typeof(_ISKQuoteLibEvents_Event), typeof(_ISKOrderLibEvents_Event), typeof(_ISKOSQuoteLibEvents_Event), typeof(_ISKOOQuoteLibEvents_Event), typeof(_ISKCenterLibEvents_Event) })
             {
                 Harness harness = new Harness(eventInterface);
                 Recorder[] recorders = harness.Events.Select(e => new Recorder(e)).ToArray();
