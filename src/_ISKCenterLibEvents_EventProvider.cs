@@ -237,33 +237,14 @@ namespace CydaTo
         }
 
         /// <summary>
-        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called:
-        /// Unadvises every sink still held, releases the connection point and clears both fields,
-        /// so no handler is called afterwards. No exception leaves the finalizer.
+        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called; see
+        /// EventProviderCleanup.UnadviseAll.
         /// </summary>
         ~_ISKCenterLibEvents_EventProvider()
         {
             lock (this)
             {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        foreach (_ISKCenterLibEvents_SinkHelper helper in m_aEventSinkHelpers)
-                        {
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (Exception)
-                {
-                }
-                finally
-                {
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
+                EventProviderCleanup.UnadviseAll<_ISKCenterLibEvents_SinkHelper>(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => helper.m_dwCookie);
             }
         }
     }

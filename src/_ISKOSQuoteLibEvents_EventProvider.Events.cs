@@ -1,8 +1,5 @@
 namespace CydaTo
 {
-    using System;
-    using System.Runtime.InteropServices;
-
     /// <summary>
     /// Implements _ISKOSQuoteLibEvents_Event: each event's add and remove call the add_ and
     /// remove_ method of the same name in the other part of this provider. The finalizer below is
@@ -125,33 +122,14 @@ namespace CydaTo
         }
 
         /// <summary>
-        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called:
-        /// Unadvises every sink still held, releases the connection point and clears both fields,
-        /// so no handler is called afterwards. No exception leaves the finalizer.
+        /// The cleanup that Dispose runs and the finalizer repeats if Dispose was not called; see
+        /// EventProviderCleanup.UnadviseAll.
         /// </summary>
         ~_ISKOSQuoteLibEvents_EventProvider()
         {
             lock (this)
             {
-                try
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        foreach (_ISKOSQuoteLibEvents_SinkHelper helper in m_aEventSinkHelpers)
-                        {
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
-                    }
-                }
-                catch (Exception)
-                {
-                }
-                finally
-                {
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
+                EventProviderCleanup.UnadviseAll<_ISKOSQuoteLibEvents_SinkHelper>(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => helper.m_dwCookie);
             }
         }
     }
